@@ -1,0 +1,25 @@
+/*
+ * Identifies decoration kinds by fixed integers. Empty is the zero value, and 1, 5 and 12 have no
+ * member.
+ */
+namespace SongsOfConquest
+{
+	public enum AdventureDecorationTypes
+	{
+		Empty = 0,
+		Rocks = 2,
+		DirtRoad = 3,
+		Torch = 4,
+		Mountains = 6,
+		BrickRoad = 7,
+		Tombstones = 8,
+		LothBeechTrees = 9,
+		LothSpruceTrees = 10,
+		LothDirtRoad = 11,
+		LothLightPillar = 13,
+		LothMountains = 14,
+		BurningHouses = 15,
+		DeadBodies = 16,
+		Bones = 17
+	}
+}
