@@ -10,6 +10,8 @@ namespace Definitions.Tests
 {
 	public class DefinitionsTests
 	{
+		private static readonly FactionTypes[] four = { FactionTypes.Arleon, FactionTypes.Loth, FactionTypes.Barya, FactionTypes.Rana };
+
 		[Theory]
 		[InlineData(typeof(ArtifactTypes), 34, "TalismanOfArcana")]
 		[InlineData(typeof(AdventureMapEntities), 12, "AurelianMilestone")]
@@ -33,7 +35,7 @@ namespace Definitions.Tests
 		{
 			Assert.False(default(FactionTypes).IsSpecificFaction());
 			Assert.False(FactionTypes.Random.IsSpecificFaction());
-			foreach (FactionTypes faction in new[] { FactionTypes.Arleon, FactionTypes.Loth, FactionTypes.Barya, FactionTypes.Rana })
+			foreach (FactionTypes faction in four)
 			{
 				Assert.True(faction.IsSpecificFaction());
 			}
@@ -42,7 +44,6 @@ namespace Definitions.Tests
 		[Fact]
 		public void RandomSpecificFactionDrawsEachOfTheFourAndNothingElse()
 		{
-			var four = new[] { FactionTypes.Arleon, FactionTypes.Loth, FactionTypes.Barya, FactionTypes.Rana };
 			var drawn = new HashSet<FactionTypes>();
 			for (int i = 0; i < 1000; i++)
 			{
