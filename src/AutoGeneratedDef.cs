@@ -506,7 +506,7 @@ namespace SongsOfConquest
     /// <summary>
     /// Ids run from 23 to 42, with 33, 34 and 39 unused, and they overlap every faction event enum.
     /// For example, 23 is SpoilsOfWar here, ExplorersTrunkOfBooks in BaryaRandomEvents,
-    /// TrunkOfBooksRareKnowledge in LothRandomEvents and FungiMushrooms in RanaRandomEvents. A
+    /// TrunkOfBooksSecretOfBones in LothRandomEvents and FungiMushrooms in RanaRandomEvents. A
     /// stored event id therefore needs its enum type kept alongside it to be read back correctly.
     /// </summary>
     public enum GenericRandomEvents

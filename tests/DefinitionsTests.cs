@@ -31,7 +31,7 @@ namespace Definitions.Tests
 		}
 
 		[Fact]
-		public void OnlyTheFourFactionsAreSpecific()
+		public void TheFourFactionsAreSpecificButDefaultAndRandomAreNot()
 		{
 			Assert.False(default(FactionTypes).IsSpecificFaction());
 			Assert.False(FactionTypes.Random.IsSpecificFaction());
