@@ -19,16 +19,16 @@ namespace SongsOfConquest
         /// </summary>
         public static FactionTypes GetRandomSpecificFaction()
         {
-            float num = Random.value;
-            if (num < 0.25f)
+            float draw = Random.value;
+            if (draw < 0.25f)
             {
                 return FactionTypes.Arleon;
             }
-            if (num < 0.5f)
+            if (draw < 0.5f)
             {
                 return FactionTypes.Loth;
             }
-            if (num < 0.75f)
+            if (draw < 0.75f)
             {
                 return FactionTypes.Barya;
             }
