@@ -10,7 +10,7 @@ namespace SongsOfConquest
     {
         public static bool IsSpecificFaction(this FactionTypes type)
         {
-            return type != default(FactionTypes) && type != FactionTypes.Random;
+            return type != FactionTypes.Neutral && type != FactionTypes.Random;
         }
 
         /// <summary>
