@@ -7,8 +7,6 @@
  * FungiMushrooms in RanaRandomEvents, so an id is only meaningful together with its enum type. No
  * enum here has methods or shared state.
  */
-using System;
-
 namespace SongsOfConquest
 {
     /// <summary>
