@@ -27,7 +27,7 @@ namespace Example
 				Console.WriteLine(args[0] + " is not an enum type of the library");
 				return 1;
 			}
-			object value = int.TryParse(args[1], out int id) ? id : (object)args[1];
+			object value = int.TryParse(args[1], out int id) ? id : args[1];
 			if (!Enum.IsDefined(type, value))
 			{
 				Console.WriteLine(args[1] + " is not a member of " + type.Name);
